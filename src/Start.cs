@@ -40,6 +40,67 @@ namespace WindowsApplication1
             InitializeComponent();
         }
 
+        private void Start_Load(object sender, EventArgs e)
+        {
+            ListaDostepnychPortowCom();
+        }
+
+        private void Klawisz_koniec_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void Klawisz_Czytaj_Click(object sender, EventArgs e)
+        {
+            if (cboPortCz.Text == "")
+            {
+                Interaction.MsgBox("proszę wybrać port czytnika USB", MsgBoxStyle.Exclamation);
+                return;
+            }
+
+            txtNumKarty.Text = "";
+            try
+            {
+                SerialPort1.PortName = cboPortCz.Text;
+                SerialPort1.ReadTimeout = 2000;
+                SerialPort1.Open();
+                SerialPort1.DiscardInBuffer();
+                // ramka czytnika: STX, 10 znaków kodu, 2 znaki sumy kontrolnej, ETX
+                do
+                {
+                    Od1 = SerialPort1.ReadByte();
+                }
+                while (Od1 != 2);
+                Od2 = SerialPort1.ReadByte();
+                Od3 = SerialPort1.ReadByte();
+                Od4 = SerialPort1.ReadByte();
+                Od5 = SerialPort1.ReadByte();
+                Od6 = SerialPort1.ReadByte();
+                Od7 = SerialPort1.ReadByte();
+                Od8 = SerialPort1.ReadByte();
+                Od9 = SerialPort1.ReadByte();
+                Od10 = SerialPort1.ReadByte();
+                Od11 = SerialPort1.ReadByte();
+                Od12 = SerialPort1.ReadByte();
+                Od13 = SerialPort1.ReadByte();
+                Od14 = SerialPort1.ReadByte();
+                KartaX = Strings.Chr(Od2).ToString() + Strings.Chr(Od3) + Strings.Chr(Od4) + Strings.Chr(Od5) + Strings.Chr(Od6) + Strings.Chr(Od7) + Strings.Chr(Od8) + Strings.Chr(Od9) + Strings.Chr(Od10) + Strings.Chr(Od11);
+                txtNumKarty.Text = KartaX;
+            }
+            catch (TimeoutException)
+            {
+                Interaction.MsgBox("proszę położyć kartę lub brelok na czytniku", MsgBoxStyle.Exclamation);
+            }
+            catch (Exception ex)
+            {
+                Interaction.MsgBox("nie można odczytać portu " + cboPortCz.Text + ": " + ex.Message, MsgBoxStyle.Critical);
+            }
+            finally
+            {
+                SerialPort1.Close();
+            }
+        }
+
         private void ListaDostepnychPortowCom()
         {
             bool zmiana = false;
