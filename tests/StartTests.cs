@@ -59,15 +59,21 @@ namespace WindowsApplication1.Tests
             return form.Controls["txtNumKarty"].Text;
         }
 
-        static Process Czytnik(string port, string kod)
+        // Puts a card (or, with kod "", none) on the stand-in reader at port, presses "Odczytaj kod", and stops the reader.
+        static string OdczytajZCzytnika(Start form, string port, string kod)
         {
-            var czytnik = Process.Start(new ProcessStartInfo("python3", "\"" + Path.Combine(Stubs, "card_reader.py") + "\" \"" + port + "\" " + kod)
+            using (var czytnik = Process.Start(new ProcessStartInfo("python3", "\"" + Path.Combine(Stubs, "card_reader.py") + "\" \"" + port + "\" " + kod)
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true
-            });
-            czytnik.StandardOutput.ReadLine();
-            return czytnik;
+            }))
+            {
+                czytnik.StandardOutput.ReadLine();
+                string odczytany = Odczytaj(form, port);
+                czytnik.Kill();
+                czytnik.WaitForExit();
+                return odczytany;
+            }
         }
 
         static string NowyPort()
@@ -98,15 +104,8 @@ namespace WindowsApplication1.Tests
             var kody = new List<string>();
             Uruchom(form =>
             {
-                foreach (string kod in new[] { "0102A3B4C5", "1F00FF77AB" })
-                {
-                    using (var czytnik = Czytnik(port, kod))
-                    {
-                        kody.Add(Odczytaj(form, port));
-                        czytnik.Kill();
-                        czytnik.WaitForExit();
-                    }
-                }
+                kody.Add(OdczytajZCzytnika(form, port, "0102A3B4C5"));
+                kody.Add(OdczytajZCzytnika(form, port, "1F00FF77AB"));
             });
             File.Delete(port);
             Assert.Equal(new[] { "0102A3B4C5", "1F00FF77AB" }, kody);
@@ -122,12 +121,7 @@ namespace WindowsApplication1.Tests
             {
                 kody.Add(Odczytaj(form, ""));
                 kody.Add(Odczytaj(form, port + "-brak"));
-                using (var czytnik = Czytnik(port, ""))
-                {
-                    kody.Add(Odczytaj(form, port));
-                    czytnik.Kill();
-                    czytnik.WaitForExit();
-                }
+                kody.Add(OdczytajZCzytnika(form, port, ""));
             });
             File.Delete(port);
             Assert.Equal(new[] { "", "", "" }, kody);
