@@ -19,7 +19,7 @@ namespace WindowsApplication1.Tests
 
         // Runs the form as Program.Main does; krok runs once the window is shown, then "Koniec" is
         // pressed. Each message box is recorded (its text, from Mono's MessageBoxForm) and closed.
-        Start Uruchom(Action<Start> krok)
+        void Uruchom(Action<Start> krok)
         {
             var form = new Start();
             var zamykacz = new Timer { Interval = 200 };
@@ -44,7 +44,6 @@ namespace WindowsApplication1.Tests
             };
             Application.Run(form);
             zamykacz.Dispose();
-            return form;
         }
 
         static Button Przycisk(Start form, string nazwa)
