@@ -131,12 +131,13 @@ namespace WindowsApplication1
             cboPortCz.Items.Clear();
             foreach (string port in SerialPort.GetPortNames())
             {
-                // Numbers are tried from 20 down so that COM1 does not match a name like COM12
-                // first; a port above COM20 or not starting with COM is left out.
+                // Numbers are tried from 20 down, and one followed by another digit does not match,
+                // so that COM1 is not taken for COM12 nor COM2 for COM21; a port above COM20 or not
+                // starting with COM is left out.
                 for (int numer = 20; numer >= 1; numer--)
                 {
                     string nazwa = "COM" + numer;
-                    if (Strings.Mid(port, 1, nazwa.Length) == nazwa)
+                    if (Strings.Mid(port, 1, nazwa.Length) == nazwa && !Information.IsNumeric(Strings.Mid(port, nazwa.Length + 1, 1)))
                     {
                         cboPortCz.Items.Add(nazwa);
                         break;
