@@ -150,8 +150,7 @@ namespace WindowsApplication1
             {
                 cboPortCz.SelectedIndex = 0;
             }
-            // RodzajCzytnika is never set in the code shown, so neither branch runs unless it is
-            // assigned elsewhere.
+            // RodzajCzytnika is never set, so neither branch runs.
             if (RodzajCzytnika == "0")
             {
                 cboPortCz.Text = "";
